@@ -597,6 +597,7 @@ namespace WindowsUserGroupManagement
             this._btnDelete.TabIndex = 29;
             this._btnDelete.Text = "-";
             this._btnDelete.UseVisualStyleBackColor = true;
+            this._btnDelete.Click += new System.EventHandler(this._btnDelete_Click);
             // 
             // _btnAdd
             // 

@@ -144,9 +144,9 @@ namespace WindowsUserGroupManagement
                 if(_txtParentOUpath.Text.Contains(','))
                 {
                     string[] str = _txtParentOUpath.Text.Split(',');
-                    for (int i = 0; i < str.Length - _domainObjectPath.Length; i++)
+                    for (int i = 0; i < str.Length; i++)
                     {
-                        _parentou += "OU=" + str[i] + ",";
+                        _parentou += str[i] + ",";
                     }
                 }else
                 {
@@ -283,6 +283,17 @@ namespace WindowsUserGroupManagement
                     return false;
             }
             return true;
+        }
+
+        private void _btnDelete_Click(object sender, EventArgs e)
+        {
+            ADUser user = (ADUser)_lstADUsers.SelectedItem;
+
+            if (user == null)
+                return;
+            _userObjects.Remove(user);
+            _adusers.Remove(user.ToString());
+            ResetADUsers();
         }
 
         private void _btnSaveAdUsers_Click(object sender, EventArgs e)

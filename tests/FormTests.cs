@@ -123,6 +123,17 @@ namespace WindowsUserGroupManagement.Tests
         }
 
         [Fact]
+        public void AddsAnOuUnderSeveralParents()
+        {
+            Type("_txtDomainName", "contoso.com");
+            Type("_txtOuName", "Sales");
+            Type("_txtParentOUpath", "IT,Corp");
+            Assert.Equal("IT,Corp,contoso,com", Text("_txtOUFullPath"));
+            Click("_btnOUAdd");
+            Assert.Equal(new[] { "Sales,\"OU=IT,OU=Corp,DC=contoso,DC=com\"" }, Items("_lstOu"));
+        }
+
+        [Fact]
         public void BuildsSecurityGroupsAndOffersThemToUsers()
         {
             Type("_txtDomainName", "contoso.com");
@@ -179,6 +190,22 @@ namespace WindowsUserGroupManagement.Tests
             Assert.Equal(records, Items("_lstADUsers"));
             Assert.Equal("users.csv bulk file saved.", Save("_btnSaveAdUsers"));
             Assert.Equal(new[] { "Username,UPN,GivenName,Surname,DisplayName,Path,Password,Group", records[0], records[1] }, Csv("users.csv"));
+        }
+
+        [Fact]
+        public void DeletesTheSelectedUser()
+        {
+            Type("_txtDomainName", "contoso.com");
+            Click("_btnDelete");
+            AddUser("jdoe", "John", "Doe", "Admins");
+            AddUser("asmith", "Ann", "Smith", "Staff");
+            Get<ListBox>("_lstADUsers").SelectedIndex = 0;
+            Click("_btnDelete");
+
+            string record = "asmith,asmith@contoso.com,Ann,Smith,Ann Smith,\"DC=contoso,DC=com\",P@ssword,Staff";
+            Assert.Equal(new[] { record }, Items("_lstADUsers"));
+            Save("_btnSaveAdUsers");
+            Assert.Equal(new[] { "Username,UPN,GivenName,Surname,DisplayName,Path,Password,Group", record }, Csv("users.csv"));
         }
 
         [Fact]
