@@ -141,17 +141,7 @@ namespace WindowsUserGroupManagement
             string _parentou = "";
             if(!string.IsNullOrWhiteSpace(_txtParentOUpath.Text))
             {
-                if(_txtParentOUpath.Text.Contains(','))
-                {
-                    string[] str = _txtParentOUpath.Text.Split(',');
-                    for (int i = 0; i < str.Length; i++)
-                    {
-                        _parentou += str[i] + ",";
-                    }
-                }else
-                {
-                    _parentou = _txtParentOUpath.Text + ",";
-                }
+                _parentou = _txtParentOUpath.Text + ",";
             }
 
 
