@@ -126,7 +126,7 @@ namespace WindowsUserGroupManagement
             if (_domain.Contains("."))
             {
                 _domainObjectPath = _domain.Split('.');
-                _domainPath = string.Format("DC={0},DC={1}", _domainObjectPath[0], _domainObjectPath[1]);
+                _domainPath = "DC=" + string.Join(",DC=", _domainObjectPath);
             }
         }
 
@@ -145,7 +145,7 @@ namespace WindowsUserGroupManagement
             }
 
 
-            _txtOUFullPath.Text = string.Format("{0}{1},{2}",_parentou,_domainObjectPath[0],_domainObjectPath[1]);
+            _txtOUFullPath.Text = string.Format("{0}{1}",_parentou,string.Join(",", _domainObjectPath));
         }
 
         private void _txtParentOUpath_Enter(object sender, EventArgs e)
@@ -224,7 +224,7 @@ namespace WindowsUserGroupManagement
         {
 
             if (_domainObjectPath!=null)
-                _txtSecGroupFullPath.Text = string.Format("{0},{1}",_domainObjectPath[0],_domainObjectPath[1]);
+                _txtSecGroupFullPath.Text = string.Join(",", _domainObjectPath);
         }
 
         private void _btnDeleteSecGroups_Click(object sender, EventArgs e)

@@ -131,6 +131,12 @@ namespace WindowsUserGroupManagement.Tests
             Assert.Equal("IT,Corp,contoso,com", Text("_txtOUFullPath"));
             Click("_btnOUAdd");
             Assert.Equal(new[] { "Sales,\"OU=IT,OU=Corp,DC=contoso,DC=com\"" }, Items("_lstOu"));
+
+            Type("_txtDomainName", "corp.contoso.com");
+            Type("_txtParentOUpath", "IT");
+            Assert.Equal("IT,corp,contoso,com", Text("_txtOUFullPath"));
+            Click("_btnOUAdd");
+            Assert.Equal("Sales,\"OU=IT,DC=corp,DC=contoso,DC=com\"", Items("_lstOu")[1]);
         }
 
         [Fact]
@@ -157,6 +163,10 @@ namespace WindowsUserGroupManagement.Tests
             Click("_btnDeleteSecGroups");
             Assert.Equal("secgroups.csv bulk file saved.", Save("_btnSaveSecGroups"));
             Assert.Equal(new[] { "Name,GroupScope,Path,ParentGroup", "Admins,Global,\"OU=IT,DC=contoso,DC=com\",Staff" }, Csv("secgroups.csv"));
+
+            Type("_txtDomainName", "corp.contoso.com");
+            Type("_txtSecGroupName", "Ops");
+            Assert.Equal("corp,contoso,com", Text("_txtSecGroupFullPath"));
         }
 
         private void AddUser(string username, string givenName, string surname, string group)
@@ -190,6 +200,10 @@ namespace WindowsUserGroupManagement.Tests
             Assert.Equal(records, Items("_lstADUsers"));
             Assert.Equal("users.csv bulk file saved.", Save("_btnSaveAdUsers"));
             Assert.Equal(new[] { "Username,UPN,GivenName,Surname,DisplayName,Path,Password,Group", records[0], records[1] }, Csv("users.csv"));
+
+            Type("_txtDomainName", "corp.contoso.com");
+            Raise("_txtADUserUPN", "Leave");
+            Assert.Equal("DC=corp,DC=contoso,DC=com", Text("_txtUserObjectFullPath"));
         }
 
         [Fact]
