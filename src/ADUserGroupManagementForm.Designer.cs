@@ -14,7 +14,7 @@ namespace WindowsUserGroupManagement
         private System.Windows.Forms.ListBox _lstADUsers;
         private System.Windows.Forms.Label _lblUsername;
         private System.Windows.Forms.TextBox _txtUsername;
-        private System.Windows.Forms.Label _lblResIp;
+        private System.Windows.Forms.Label _lblGivenName;
         private System.Windows.Forms.Label _lblUPN;
         private System.Windows.Forms.TextBox _txtGivenName;
         private System.Windows.Forms.TextBox _txtADUserUPN;
@@ -130,7 +130,7 @@ namespace WindowsUserGroupManagement
             this._lstADUsers = new System.Windows.Forms.ListBox();
             this._lblUsername = new System.Windows.Forms.Label();
             this._txtUsername = new System.Windows.Forms.TextBox();
-            this._lblResIp = new System.Windows.Forms.Label();
+            this._lblGivenName = new System.Windows.Forms.Label();
             this._lblUPN = new System.Windows.Forms.Label();
             this._txtGivenName = new System.Windows.Forms.TextBox();
             this._txtADUserUPN = new System.Windows.Forms.TextBox();
@@ -493,7 +493,7 @@ namespace WindowsUserGroupManagement
             this._grpADUsers.Controls.Add(this._lstADUsers);
             this._grpADUsers.Controls.Add(this._lblUsername);
             this._grpADUsers.Controls.Add(this._txtUsername);
-            this._grpADUsers.Controls.Add(this._lblResIp);
+            this._grpADUsers.Controls.Add(this._lblGivenName);
             this._grpADUsers.Controls.Add(this._lblUPN);
             this._grpADUsers.Controls.Add(this._txtGivenName);
             this._grpADUsers.Controls.Add(this._txtADUserUPN);
@@ -637,14 +637,14 @@ namespace WindowsUserGroupManagement
             this._txtUsername.TabIndex = 19;
             this._txtUsername.Leave += new System.EventHandler(this._txtUsername_Leave);
             // 
-            // _lblResIp
+            // _lblGivenName
             // 
-            this._lblResIp.AutoSize = true;
-            this._lblResIp.Location = new System.Drawing.Point(10, 126);
-            this._lblResIp.Name = "_lblResIp";
-            this._lblResIp.Size = new System.Drawing.Size(134, 26);
-            this._lblResIp.TabIndex = 19;
-            this._lblResIp.Text = "Given Name";
+            this._lblGivenName.AutoSize = true;
+            this._lblGivenName.Location = new System.Drawing.Point(10, 126);
+            this._lblGivenName.Name = "_lblGivenName";
+            this._lblGivenName.Size = new System.Drawing.Size(134, 26);
+            this._lblGivenName.TabIndex = 19;
+            this._lblGivenName.Text = "Given Name";
             // 
             // _lblUPN
             // 
