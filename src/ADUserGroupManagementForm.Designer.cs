@@ -52,7 +52,7 @@ namespace WindowsUserGroupManagement
         private System.Windows.Forms.Button _btnSaveAdUsers;
         private System.Windows.Forms.GroupBox _grpDirs;
         private System.Windows.Forms.Button _btnSaveDirectories;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label _lblDirPathHint;
         private System.Windows.Forms.Button _btnAddDir;
         private System.Windows.Forms.ListBox _lstDirectories;
         private System.Windows.Forms.Label _lblDirectoryPath;
@@ -138,7 +138,7 @@ namespace WindowsUserGroupManagement
             this._grpDirs = new System.Windows.Forms.GroupBox();
             this._btnDirDelete = new System.Windows.Forms.Button();
             this._btnSaveDirectories = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this._lblDirPathHint = new System.Windows.Forms.Label();
             this._btnAddDir = new System.Windows.Forms.Button();
             this._lstDirectories = new System.Windows.Forms.ListBox();
             this._lblDirectoryPath = new System.Windows.Forms.Label();
@@ -685,7 +685,7 @@ namespace WindowsUserGroupManagement
             // 
             this._grpDirs.Controls.Add(this._btnDirDelete);
             this._grpDirs.Controls.Add(this._btnSaveDirectories);
-            this._grpDirs.Controls.Add(this.label1);
+            this._grpDirs.Controls.Add(this._lblDirPathHint);
             this._grpDirs.Controls.Add(this._btnAddDir);
             this._grpDirs.Controls.Add(this._lstDirectories);
             this._grpDirs.Controls.Add(this._lblDirectoryPath);
@@ -717,15 +717,15 @@ namespace WindowsUserGroupManagement
             this._btnSaveDirectories.UseVisualStyleBackColor = true;
             this._btnSaveDirectories.Click += new System.EventHandler(this._btnSaveDirectories_Click);
             // 
-            // label1
+            // _lblDirPathHint
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(183, 63);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(439, 25);
-            this.label1.TabIndex = 30;
-            this.label1.Text = "*the full path that needs to be created parent/child";
+            this._lblDirPathHint.AutoSize = true;
+            this._lblDirPathHint.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this._lblDirPathHint.Location = new System.Drawing.Point(183, 63);
+            this._lblDirPathHint.Name = "_lblDirPathHint";
+            this._lblDirPathHint.Size = new System.Drawing.Size(439, 25);
+            this._lblDirPathHint.TabIndex = 30;
+            this._lblDirPathHint.Text = "*the full path that needs to be created parent/child";
             // 
             // _btnAddDir
             // 
