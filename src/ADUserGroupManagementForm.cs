@@ -95,9 +95,9 @@ namespace WindowsUserGroupManagement
             SetMessage("config.txt saved!");
         }
 
-        private void SetMessage(string v)
+        private void SetMessage(string message)
         {
-            MessageBox.Show(v);
+            MessageBox.Show(message);
         }
 
         private void _btnOUAdd_Click(object sender, EventArgs e)
