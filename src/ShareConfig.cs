@@ -18,7 +18,7 @@ namespace WindowsUserGroupManagement
 
         private void WriteToFile(params ServerConfiguration.Configuration[] confs)
         {
-            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(@"config.txt"))
+            using (StreamWriter sw = new StreamWriter(@"config.txt"))
             {
                 sw.WriteLine(COLUMN_HEADER);
                 foreach (var conf in confs)
